@@ -1,0 +1,11 @@
+namespace JsonDataClass
+{
+    public enum ApiTransactionType
+    {
+        PostScanningAmendment,
+        PostOutboundScanning,
+        PostOutletGRN,
+        PostOutletRDOGIRPO,
+        PostInventoryContainerTransfer
+    };
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    public enum DeliveryDocType
+    {
+        Auto,
+        Picking,
+        Issuance,
+    }
+}

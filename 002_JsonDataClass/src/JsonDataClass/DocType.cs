@@ -1,0 +1,8 @@
+namespace JsonDataClass
+{
+    public enum DocType
+    {
+        SIA,
+        Normal
+    }
+}

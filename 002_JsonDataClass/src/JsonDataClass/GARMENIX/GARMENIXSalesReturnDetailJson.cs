@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JsonDataClass.GARMENIX
+{
+	public class GARMENIXSalesReturnDetailJson
+	{
+		public string Product__Code { get; set; }
+		public string Description { get; set; }
+		public string TaxCode__Code { get; set; }
+		public string Unit__Code { get; set; }
+		public int Quantity { get; set; }
+		public string Rate { get; set; }
+		public string Gross { get; set; }
+		public string Reason__Code { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    public enum GroupType
+    {
+        Group,
+        SubGroup,
+        SubSubGroup
+    }
+}

@@ -1,0 +1,14 @@
+namespace JsonDataClass
+{
+    public enum OrderType
+    {
+        ReceivingOrder,
+        DeliveryOrder,
+        ReservationOrder,
+        PickingOrder,
+        MiscOrder,
+        DisposalOrder,
+        DiscrepancyOrder,
+        AdjustmentOrder
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    public enum PickingOrderDetailType
+    {
+        Update,
+        Add,
+        Delete
+    }
+}

@@ -1,0 +1,8 @@
+namespace JsonDataClass
+{
+    public enum ReceivingDocType
+    {
+        Generate,
+        Pairing,
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    public enum ReservationOrderDetailType
+    {
+        Update,
+        Add,
+        Delete
+    }
+}

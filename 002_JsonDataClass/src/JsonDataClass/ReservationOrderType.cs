@@ -1,0 +1,8 @@
+namespace JsonDataClass
+{
+    public enum ReservationOrderType
+    {
+        Auto,
+        Manual
+    }
+}

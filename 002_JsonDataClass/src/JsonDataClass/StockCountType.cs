@@ -1,0 +1,14 @@
+namespace JsonDataClass
+{
+    public enum StockCountType
+    {
+        WholeWarehouse,
+        SelectedBin,
+        MovementTransaction,
+        SelectedSKU,
+        SelectedCategory,
+        SelectedSubCategory,
+        SelectedSubCategory2,
+        Blind
+    }
+}

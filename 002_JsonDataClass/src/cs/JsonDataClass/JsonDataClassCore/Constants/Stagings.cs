@@ -1,0 +1,10 @@
+namespace JsonDataClass.Standard
+{
+    public enum StagingType
+    {
+        Default,
+        Receiving,
+        Issuance,
+        Picking
+    };
+}

@@ -74,4 +74,8 @@ namespace JsonDataClass.Standard
         [Required]
         public List<UpdateTransferOrderDetailsFormat> TransferOrdersDetailsUpdates { get; set; }
     }
+
+    public class UpdateTransferOrderDetailsFormat
+    {
+    }
 }

@@ -1,4 +1,4 @@
-namespace JsonDataClass
+namespace JsonDataClass.ItemGroup
 {
     public enum GroupType
     {

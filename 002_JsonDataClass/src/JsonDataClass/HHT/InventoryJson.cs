@@ -2,6 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Net;
+using JsonBin = JsonDataClass.Standard.JsonBin;
+using JsonCustomerDetail = JsonDataClass.JsonCustomer;
+using JsonDisposeReason = JsonDataClass.JsonReason;
+using JsonItemDetail = JsonDataClass.V2.JsonDetail;
+using JsonOrder = JsonDataClass.V2.JsonOrder;
+using JsonSKU = JsonDataClass.V2.JsonSku;
 
 namespace JsonDataClass.HHT
 {
@@ -507,6 +513,14 @@ namespace JsonDataClass.HHT
         public string Remark { get; set; }
         public string CreatedBy { get; set; }
         public string Batch { get; set; }
+    }
+
+    public class JsonWarehouseBrandMap
+    {
+    }
+
+    public class JsonSkuQuery
+    {
     }
 
     public class JsonSerialTran

@@ -1,5 +1,4 @@
 using JsonDataClass;
-using JsonDataClass.Mongo;
 using System.Collections.Generic;
 
 namespace JsonDataClass

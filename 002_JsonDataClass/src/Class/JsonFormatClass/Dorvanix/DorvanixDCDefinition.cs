@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using GRNDetails = JsonDataClass.Dorvanix.SAP.DorvanixOutletGRNDetailJson;
 
 namespace JsonDataClass.Dorvanix.DC
 {

@@ -2,6 +2,7 @@ using JsonDataClass.HHT;
 using System;
 using System.Collections.Generic;
 using System.Net;
+using JsonSKU = JsonDataClass.V2.JsonSku;
 
 namespace JsonDataClass.Dorvanix.V2
 {

@@ -17,6 +17,14 @@ namespace PrintingClient
 
     public class App : Application
     {
+        [STAThread]
+        public static void Main()
+        {
+            App app = new App();
+            app.DispatcherUnhandledException += app.App_DispatcherUnhandledException;
+            app.Run(new MainWindow());
+        }
+
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);

@@ -40,6 +40,11 @@ namespace TelviLio.MVVM.View
         private int currentPage = 1;
         private bool pageSwitching = false; // Flag to track page switching
 
+        private MainWindow MainWindow
+        {
+            get { return (MainWindow)Application.Current.MainWindow; }
+        }
+
         public RecentsView()
         {
             InitializeComponent();

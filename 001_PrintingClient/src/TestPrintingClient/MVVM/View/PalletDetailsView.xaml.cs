@@ -1,4 +1,3 @@
-using TelviLio.Functions;
 using TelviLio.MVVM.Model;
 using TelviLio.MVVM.ViewModel;
 using System.Collections.Generic;

@@ -1,0 +1,7 @@
+namespace TelviLio
+{
+    public static class GlobalVariables
+    {
+        public static bool IsConnected { get; set; }
+    }
+}

@@ -1,5 +1,6 @@
 using TelviLio.MVVM.ViewModel.Pages;
 using TelviLio.Services;
+using TelviLio.Helpers;
 using Com.SharpZebra.Printing;
 using JsonDataClass;
 using Newtonsoft.Json;
@@ -256,6 +257,7 @@ namespace TelviLio.MVVM.View
                     }
                   
                 }
+                CustomEventHandler.RaiseRecentJobEvent(this, SaveRecents(job.itemCode, job.printCode, job.barcode, job.description));
             }
             else
             {

@@ -52,6 +52,8 @@ namespace TelviLio.MVVM.View
             printsDataGrid.ItemsSource = printJobsCollection;
 
             CustomEventHandler.RecentJobEvent += CustomEventHandler_RecentJobEvent;
+            ReadAndDisplayJsonData();
+            SortDataIntoPages();
         }
 
         private void SortDataIntoPages()
@@ -65,6 +67,7 @@ namespace TelviLio.MVVM.View
 
         private void CustomEventHandler_RecentJobEvent(object sender, JsonItemPrint e)
         {
+            Dispatcher.Invoke(() => AddtoCollection(e));
         }
 
         private void ReadAndDisplayJsonData()

@@ -32,6 +32,12 @@ namespace TelviLio.Tests
         }
 
         [Fact]
+        public void UpdatePackingKeyNamesTheUpdateRouteNotTheCreateRoute()
+        {
+            Assert.Equal("UpdatePacking", ApiKey.UpdatePacking);
+        }
+
+        [Fact]
         public void ObservableContractRaisesPropertyChangedOnlyWhenTheValueChanges()
         {
             JsonScannedSerial serial = new JsonScannedSerial();

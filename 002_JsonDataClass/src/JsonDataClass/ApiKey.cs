@@ -384,7 +384,7 @@ namespace JsonDataClass
         public const string UpdatePickingSerial = "UpdatePickingSerial";
 
         public const string CreatePacking = "CreatePacking";
-        public const string UpdatePacking = "CreatePacking";
+        public const string UpdatePacking = "UpdatePacking";
 
         public const string CreateDisposalOrder = "CreateDisposalOrder";
         public const string UpdateDisposalOrder = "UpdateDisposalOrder";

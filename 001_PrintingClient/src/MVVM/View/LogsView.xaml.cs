@@ -56,6 +56,10 @@ namespace TelviLio.MVVM.View
                     {
                         this.Dispatcher.Invoke(() =>
                         {
+                            if (logsListBox.Items.Count > 50)
+                            {
+                                logsListBox.Items.Clear();
+                            }
                             logsListBox.Items.Add(new { Timestamp = DateTime.Now.ToString(), LogMessage = "No print job available at the moment." });
                         });
                     }
@@ -225,39 +229,49 @@ namespace TelviLio.MVVM.View
             if (job.IsPing)
             {
 
-                var _printerSetting = new PrinterSettings
+                try
                 {
-                    PrinterName = job.address,
-                    PrinterPort = job.port,
-                    Darkness = job.darkness,
-                };
+                    var _printerSetting = new PrinterSettings
+                    {
+                        PrinterName = job.address,
+                        PrinterPort = job.port,
+                        Darkness = job.darkness,
+                    };
 
                
-                var ZPLString = string.Format(job.printCode);
-                byte[] content = Encoding.GetEncoding(850).GetBytes(ZPLString);
+                    var ZPLString = string.Format(job.printCode);
+                    byte[] content = Encoding.GetEncoding(850).GetBytes(ZPLString);
 
-                if (job.isUsb)
-                { // USB
-                    USBPrinter print = new USBPrinter(_printerSetting);
-                    print.Print(content);
-                }
-                else
-                { //network port
-                    NetworkPrinter print = new NetworkPrinter(_printerSetting);
-                    if (job.IsPallet)
-                    {
-                        for (int i = 0; i < 2; i++)
+                    if (job.isUsb)
+                    { // USB
+                        USBPrinter print = new USBPrinter(_printerSetting);
+                        print.Print(content);
+                    }
+                    else
+                    { //network port
+                        NetworkPrinter print = new NetworkPrinter(_printerSetting);
+                        if (job.IsPallet)
+                        {
+                            for (int i = 0; i < 2; i++)
+                            {
+                                print.Print(content);
+                            }
+                        }
+                        else
                         {
                             print.Print(content);
                         }
-                    }
-                    else
-                    {
-                        print.Print(content);
-                    }
                   
+                    }
+                    CustomEventHandler.RaiseRecentJobEvent(this, SaveRecents(job.itemCode, job.printCode, job.barcode, job.description));
                 }
-                CustomEventHandler.RaiseRecentJobEvent(this, SaveRecents(job.itemCode, job.printCode, job.barcode, job.description));
+                catch (Exception ex)
+                {
+                    Application.Current.Dispatcher.Invoke(() =>
+                    {
+                        logsListBox.Items.Add(new { Timestamp = DateTime.Now.ToString(), LogMessage = "Failed to print to printer at " + job.address + ": " + ex.Message });
+                    });
+                }
             }
             else
             {

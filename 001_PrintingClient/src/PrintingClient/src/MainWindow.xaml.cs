@@ -66,6 +66,7 @@ namespace TelviLio
         private void InitializeConnectionCheckTimer()
         {
             connectionChecker = new System.Timers.Timer(1000); // Set the interval (in milliseconds) as needed
+            connectionChecker.AutoReset = false; // Restarted after each check, so a slow check is not overlapped by the next
             connectionChecker.Elapsed += ConnectionChecker_Tick;
             connectionChecker.Start();
         }
@@ -73,6 +74,7 @@ namespace TelviLio
         private void ConnectionChecker_Tick(object sender, ElapsedEventArgs e)
         {
             CheckPrinterConnection(settingsFilePath);
+            connectionChecker.Start();
         }
 
         /// <summary>

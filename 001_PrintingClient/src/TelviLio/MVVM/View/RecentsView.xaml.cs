@@ -22,6 +22,7 @@ namespace TelviLio.MVVM.View
     public partial class RecentsView : UserControl
     {
         ObservableCollection<JsonItemPrint> printJobsCollection;
+        IEnumerable<JsonItemPrint> filteredData; // printJobsCollection as the search text filters it; the pages show this
         private int totalPageCount = 0;
         private int selectedCount = 0;
 
@@ -49,6 +50,7 @@ namespace TelviLio.MVVM.View
         {
             InitializeComponent();
             printJobsCollection = new ObservableCollection<JsonItemPrint>();
+            filteredData = printJobsCollection;
             printsDataGrid.ItemsSource = printJobsCollection;
 
             CustomEventHandler.RecentJobEvent += CustomEventHandler_RecentJobEvent;
@@ -85,7 +87,7 @@ namespace TelviLio.MVVM.View
                 {
                     var jsonDataList = JsonConvert.DeserializeObject<JsonItemPrint>(File.ReadAllText(jsonFile));
 
-                    printJobsCollection.Insert(0, jsonDataList);
+                    printJobsCollection.Add(jsonDataList);
                 }
 
 
@@ -154,7 +156,8 @@ namespace TelviLio.MVVM.View
                 httpClient.DefaultRequestHeaders.Clear();
 
                 httpClient.DefaultRequestHeaders.Add("x-api-key", _apiKey);
-                string apiUrl = $"http://{_server}:{_port}/api/v1/Printing/WriteReprintJobs";
+                string serverProtocol = int.Parse(_port) == 443 ? "https" : "http";
+                string apiUrl = $"{serverProtocol}://{_server}:{_port}/api/v1/Printing/WriteReprintJobs";
 
                 var content = new StringContent(JsonConvert.SerializeObject(jobs), Encoding.UTF8, "application/json");
                 var response = await httpClient.PostAsync(apiUrl, content);
@@ -247,8 +250,6 @@ namespace TelviLio.MVVM.View
         {
             if (CollectionViewSource.GetDefaultView(printsDataGrid.ItemsSource) != null)
             {
-                IEnumerable<JsonItemPrint> filteredData;
-
                 if (string.IsNullOrEmpty(filterText))
                 {
                     filteredData = printJobsCollection;
@@ -274,6 +275,8 @@ namespace TelviLio.MVVM.View
 
                 int pageNumber = 1;
                 var paginatedData = filteredData.Skip((pageNumber - 1) * pageSize).Take(pageSize);
+                currentPage = pageNumber;
+                TotalPageCount = (int)Math.Ceiling((double)filteredData.Count() / pageSize);
 
                 pageSwitching = true;
                 printsDataGrid.ItemsSource = paginatedData.ToList();
@@ -316,7 +319,7 @@ namespace TelviLio.MVVM.View
                 printJobsCollection.RemoveAt(printJobsCollection.Count - 1);
             }
 
-            TotalPageCount = (int)Math.Ceiling((double)printJobsCollection.Count / pageSize);
+            TotalPageCount = (int)Math.Ceiling((double)filteredData.Count() / pageSize);
             UpdateDataGridPage(currentPage); // Update the DataGrid with the current page
             totalCount.Text = $"{printJobsCollection.Count} Print Jobs";
         }
@@ -330,7 +333,7 @@ namespace TelviLio.MVVM.View
             {
                 int pageSize = 10; // Change this value to display more or fewer items per page
                 int startIndex = (pageNumber - 1) * pageSize;
-                var dataForPage = printJobsCollection.Skip(startIndex).Take(pageSize);
+                var dataForPage = filteredData.Skip(startIndex).Take(pageSize);
 
                 pageSwitching = true;
                 printsDataGrid.ItemsSource = dataForPage.ToList();
@@ -356,7 +359,10 @@ namespace TelviLio.MVVM.View
                     }
 
                 }
-                printsDataGrid.ScrollIntoView(printsDataGrid.Items[0]);
+                if (printsDataGrid.Items.Count > 0)
+                {
+                    printsDataGrid.ScrollIntoView(printsDataGrid.Items[0]);
+                }
                 printsDataGrid.UpdateLayout();
             }
             HighlightCurrentPageButton(); // Highlight the current page button

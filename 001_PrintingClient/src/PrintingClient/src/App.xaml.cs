@@ -1,6 +1,7 @@
 using System;
 using System.Deployment.Application;
 using System.IO;
+using System.Reflection;
 using System.Windows.Threading;
 using TelviLio;
 using TelviLio.Helpers;
@@ -31,7 +32,7 @@ namespace PrintingClient
 
             if (ApplicationDeployment.IsNetworkDeployed)
             {
-                string appPath = ApplicationDeployment.CurrentDeployment.DataDirectory;
+                string appPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
                 // Set up automatic startup
                 SetStartup(appPath); 

@@ -23,8 +23,7 @@ namespace JsonDataClass
             using (Newtonsoft.Json.Bson.BsonReader reader = new Newtonsoft.Json.Bson.BsonReader(memStream))
             {
                 JsonSerializer serializer = new JsonSerializer();
-                object obj = serializer.Deserialize(reader, type);
-                return obj;
+                return serializer.Deserialize(reader, type);
             }
         }
     }

@@ -7,15 +7,10 @@ using TelviLio;
 using TelviLio.Helpers;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using PrintingClient;
 using System.Windows;
 
 namespace PrintingClient
 {
-    using System;
-    using System.Windows;
-
-
     public class App : Application
     {
         [STAThread]
@@ -58,11 +53,6 @@ namespace PrintingClient
                 {
                     key?.SetValue("PrintingClientV3", appPath + "\\PrintingClientV3.exe");
                 }
-
-                string startupFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
-                string shortcutPath = Path.Combine(startupFolderPath, "PrintingClientV3.lnk");
-
-
             }
             catch (Exception ex)
             {

@@ -150,8 +150,7 @@ namespace TelviLio.MVVM.View
                    
                     
                 });
-                  DateTime currentDateTime = DateTime.Now;
-                    DateTime currentDateOnly = currentDateTime.Date;
+                  DateTime currentDateOnly = DateTime.Now.Date;
 
 
                    string logMessage = $"Successfully retrieved {validJobs.Count} print jobs from the server at {DateTime.Now}";
@@ -244,22 +243,22 @@ namespace TelviLio.MVVM.View
 
                     if (job.isUsb)
                     { // USB
-                        USBPrinter print = new USBPrinter(_printerSetting);
-                        print.Print(content);
+                        USBPrinter printer = new USBPrinter(_printerSetting);
+                        printer.Print(content);
                     }
                     else
                     { //network port
-                        NetworkPrinter print = new NetworkPrinter(_printerSetting);
+                        NetworkPrinter printer = new NetworkPrinter(_printerSetting);
                         if (job.IsPallet)
                         {
                             for (int i = 0; i < 2; i++)
                             {
-                                print.Print(content);
+                                printer.Print(content);
                             }
                         }
                         else
                         {
-                            print.Print(content);
+                            printer.Print(content);
                         }
                   
                     }

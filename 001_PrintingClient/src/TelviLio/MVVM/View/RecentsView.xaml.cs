@@ -85,9 +85,9 @@ namespace TelviLio.MVVM.View
 
                 foreach (var jsonFile in jsonFiles)
                 {
-                    var jsonDataList = JsonConvert.DeserializeObject<JsonItemPrint>(File.ReadAllText(jsonFile));
+                    var printJob = JsonConvert.DeserializeObject<JsonItemPrint>(File.ReadAllText(jsonFile));
 
-                    printJobsCollection.Add(jsonDataList);
+                    printJobsCollection.Add(printJob);
                 }
 
 
@@ -191,13 +191,11 @@ namespace TelviLio.MVVM.View
 
                 if (result == true)
                 {
-                    int _userId = (int)jobsToReprint.UserId;
-                    int _printerId = (int)jobsToReprint.PrinterId;
                     List<int> queueIdList = selectedItems.Select(s => s.itemCode).ToList();
                     JsonReprintJobs jobs = new JsonReprintJobs()
                     {
-                        UserId = _userId,
-                        PrinterId = _printerId,
+                        UserId = jobsToReprint.UserId,
+                        PrinterId = jobsToReprint.PrinterId,
                         QueueIdList = queueIdList
                     };
                     ReprintPrintJob(jobs);
@@ -260,10 +258,9 @@ namespace TelviLio.MVVM.View
                     {
                         if (item is JsonItemPrint )
                         {
-                            var print = (JsonItemPrint)item;
-                            var column1 = print.itemCode.ToString();
-                            var column2 = print.barcode.ToString();
-                            var column3 = print.description.ToString();
+                            var column1 = item.itemCode.ToString();
+                            var column2 = item.barcode;
+                            var column3 = item.description;
 
                             return column1.IndexOf(filterText, StringComparison.OrdinalIgnoreCase) >= 0 ||
                                    column2.IndexOf(filterText, StringComparison.OrdinalIgnoreCase) >= 0 ||
@@ -331,7 +328,6 @@ namespace TelviLio.MVVM.View
             // Update the DataGrid with the specified page using stored ItemsSource
             if (CollectionViewSource.GetDefaultView(printsDataGrid.ItemsSource) != null)
             {
-                int pageSize = 10; // Change this value to display more or fewer items per page
                 int startIndex = (pageNumber - 1) * pageSize;
                 var dataForPage = filteredData.Skip(startIndex).Take(pageSize);
 

@@ -42,6 +42,7 @@ namespace TelviLio
             {
                 System.Windows.MessageBox.Show("Already an instance is running...");
                 System.Windows.Application.Current.Shutdown();
+                return;
             }
 
 
@@ -113,12 +114,14 @@ namespace TelviLio
                     else
                     {
                         Dispatcher.Invoke(() => UpdateUI(isConnected: false));
+                        GlobalVariables.IsConnected = false;
                         return false;
                     }
                 }
                 catch (Exception)
                 {
                     Dispatcher.Invoke(() => UpdateUI(isConnected: false));
+                    GlobalVariables.IsConnected = false;
                     return false;
                 }
             }

@@ -115,6 +115,7 @@ namespace TelviLio.MVVM.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
+                        logsListBox.Items.Add(new { Timestamp = DateTime.Now.ToString(), LogMessage = "Error fetching prints from API: " + allPrints.Message });
                     });
                     return null;
                 }
@@ -194,7 +195,11 @@ namespace TelviLio.MVVM.View
                 {
                     try
                     {
-                        
+                            if (job.isUsb ? !_printSpoolJob : !_printNetworkJob)
+                            {
+                                continue; // this kind of job is turned off in the settings
+                            }
+
                             // Create a BackgroundWorker
                             BackgroundWorker bw = new BackgroundWorker();
                             bw.DoWork += new DoWorkEventHandler(PrintWorker_DoWork);
@@ -238,7 +243,7 @@ namespace TelviLio.MVVM.View
                     };
 
                
-                    var ZPLString = string.Format(job.printCode);
+                    var ZPLString = job.printCode;
                     byte[] content = Encoding.GetEncoding(850).GetBytes(ZPLString);
 
                     if (job.isUsb)
@@ -303,9 +308,13 @@ namespace TelviLio.MVVM.View
                         job.IsPing = false;
                     }
                 }
-                catch (PingException)
+                catch (Exception)
                 {
                     job.IsPing = false;
+                }
+                finally
+                {
+                    pingSender.Dispose();
                 }
             }
             else

@@ -85,9 +85,16 @@ namespace TelviLio.MVVM.View
 
                 foreach (var jsonFile in jsonFiles)
                 {
-                    var printJob = JsonConvert.DeserializeObject<JsonItemPrint>(File.ReadAllText(jsonFile));
+                    try
+                    {
+                        var printJob = JsonConvert.DeserializeObject<JsonItemPrint>(File.ReadAllText(jsonFile));
 
-                    printJobsCollection.Add(printJob);
+                        printJobsCollection.Add(printJob);
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine("Error reading " + jsonFile + ": " + ex.Message);
+                    }
                 }
 
 
@@ -169,11 +176,13 @@ namespace TelviLio.MVVM.View
                 else
                 {
                     Console.WriteLine("Error writing reprint jobs into queue!");
+                    MessageBox.Show("Error writing reprint jobs into queue!", "Reprint", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("Error writing reprint jobs into queue: " + ex.Message);
+                MessageBox.Show("Error writing reprint jobs into queue: " + ex.Message, "Reprint", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
         private void Reprint_Click(object sender, RoutedEventArgs e)
